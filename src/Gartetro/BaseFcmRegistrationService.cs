@@ -1,0 +1,7 @@
+namespace Gartetro.Droid
+{
+    /// <summary>
+    /// FCM service base.
+    /// </summary>
+    public class BaseFcmRegistrationService : Firebase.Iid.FirebaseInstanceIdService { }
+}
